@@ -88,12 +88,13 @@ namespace MSNPSharp.MSNWS.MSNABSharingService {
                 }
                 context.Response.StatusCode = 200;
             }
-            catch (Exception exception) {
-                SoapException fault = ((exception.InnerException ?? exception) as SoapException);
+            catch (Exception thrown) {
+                Exception exception = (thrown.InnerException ?? thrown);
+                SoapException fault = (exception as SoapException);
                 writer.WriteStartElement("soap", "Body", SoapNamespace);
                 writer.WriteStartElement("soap", "Fault", SoapNamespace);
                 writer.WriteElementString("faultcode", "soap:" + ((fault != null) ? fault.Code.Name : "Server"));
-                writer.WriteElementString("faultstring", (exception.InnerException ?? exception).Message);
+                writer.WriteElementString("faultstring", exception.Message);
                 if (!(fault is SoapHeaderException)) {
                     writer.WriteElementString("detail", "");
                 }
@@ -123,12 +124,14 @@ namespace MSNPSharp.MSNWS.MSNABSharingService {
             return book;
         }
 
-        private static ContactType Contact(ABFindAllResultType book, string contactId) {
-            ContactType contact = book.contacts.FirstOrDefault(c => (c.contactId == contactId));
-            if ((contact == null)) {
-                throw new SoapException("no contact " + contactId, SoapException.ClientFaultCode);
-            }
-            return contact;
+        private static ContactType[] Contacts(ABFindAllResultType book, ContactType[] sent) {
+            return sent.Select(s => {
+                ContactType contact = book.contacts.FirstOrDefault(c => (c.contactId == s.contactId));
+                if ((contact == null)) {
+                    throw new SoapException("no contact " + s.contactId, SoapException.ClientFaultCode);
+                }
+                return contact;
+            }).ToArray();
         }
 
         private static GroupType Group(ABFindAllResultType book, string groupId) {
@@ -168,7 +171,7 @@ namespace MSNPSharp.MSNWS.MSNABSharingService {
         /// <remarks/>
         public static ABContactUpdateResponse ABContactUpdate(ABContactUpdateRequestType request) {
             ABFindAllResultType book = ABServiceStub.Book(request.abId);
-            ContactType[] contacts = request.contacts.Select(c => ABServiceStub.Contact(book, c.contactId)).ToArray();
+            ContactType[] contacts = ABServiceStub.Contacts(book, request.contacts);
             for (int i = 0; (i < contacts.Length); i++) {
                 contacts[i].passportName = (request.contacts[i].passportName ?? contacts[i].passportName);
                 contacts[i].displayName = (request.contacts[i].displayName ?? contacts[i].displayName);
@@ -180,7 +183,7 @@ namespace MSNPSharp.MSNWS.MSNABSharingService {
         /// <remarks/>
         public static object ABContactDelete(ABContactDeleteRequestType request) {
             ABFindAllResultType book = ABServiceStub.Book(request.abId);
-            ContactType[] gone = request.contacts.Select(c => ABServiceStub.Contact(book, c.contactId)).ToArray();
+            ContactType[] gone = ABServiceStub.Contacts(book, request.contacts);
             book.contacts = book.contacts.Except(gone).ToArray();
             return null;
         }
@@ -237,7 +240,7 @@ namespace MSNPSharp.MSNWS.MSNABSharingService {
             foreach (string groupId in groupIds) {
                 ABServiceStub.Group(book, groupId);
             }
-            return contacts.Select(c => ABServiceStub.Contact(book, c.contactId)).ToArray();
+            return ABServiceStub.Contacts(book, contacts);
         }
 
         /// <remarks/>
