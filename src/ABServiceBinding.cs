@@ -5,7 +5,6 @@ namespace MSNPSharp.MSNWS.MSNABSharingService {
     using System.Web.Services.Protocols;
     using System.Web.Services;
     using System.ComponentModel;
-    using System.Drawing.Design;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
